@@ -19,7 +19,7 @@ namespace NMM_Main
 		private const double c1 = .355028053887817;
 		private const double c2 = .258819403792807;
 		/// <summary>
-		/// Delegates are filled only for task 15; for any other task every slot stays null, and
+		/// Delegates are filled for tasks 12 and 15; for any other task every slot stays null, and
 		/// calling one throws.
 		/// </summary>
 		public function[] func = new function[21];
@@ -34,6 +34,7 @@ namespace NMM_Main
 			switch(task)
 				//задание 12
 			{
+				case 12:
 				case 15: //разд
 					func[0] = new function(f_12_00);
 					func[1] = new function(f_12_01);

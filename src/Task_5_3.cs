@@ -503,7 +503,7 @@ namespace NMM_Main
                 return 1 / ( 1 + Math.Log( x ) + C * x );
                 case 11:
                 C = ( y0 - 2 * x0 * x0 * x0 / 7 ) * Math.Sqrt( x0 );
-                return 2 * x * x * x / 7 + C * Math.Sqrt( x );
+                return 2 * x * x * x / 7 + C / Math.Sqrt( x );
                 case 12:
                 C = y0 / x0 * Math.Exp( -1 / x0 );
                 return C * x * Math.Exp( 1 / x );
