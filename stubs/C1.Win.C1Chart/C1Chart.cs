@@ -21,6 +21,11 @@ namespace C1.Win.C1Chart
         public C1Chart()
         {
             ChartGroups = new ChartGroups(this);
+            // Scaled with its form, and without ZedGraph's scroll bars, which the chart never uses.
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
+            foreach (System.Windows.Forms.Control c in Controls)
+                c.Visible = false;
+            GraphPane.YAxis.MajorGrid.IsZeroLine = false;
             GraphPane.Title.IsVisible = false;
             GraphPane.XAxis.Title.IsVisible = false;
             GraphPane.YAxis.Title.IsVisible = false;
