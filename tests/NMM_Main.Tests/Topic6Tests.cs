@@ -72,8 +72,7 @@ namespace NMM_Main.Tests
                 Assert.Equal(-3, Task_6_1_lab.b, 10);
                 Assert.Equal(0, Num(Text(form, "tBx_err")), 4);
                 var curves = Get<C1Chart>(form, "Chart_6_1_lab").GraphPane.CurveList;
-                Assert.Equal(1, curves.Count);
-                Assert.Equal(20, curves[0].Points.Count);
+                Assert.Equal(20, Assert.Single(curves).Points.Count);
             }
         }
 
