@@ -14,7 +14,7 @@ namespace NMM_Main
 		private const double gg = 0.57721566490153286;
 		/// <summary>
 		/// c1 and c2 are the series values at x = 0 used by f_12_11 and f_12_12; f_12_12 returns
-		/// c2*sqrt(3) when x is 0.
+		/// c1*sqrt(3) when x is 0.
 		/// </summary>
 		private const double c1 = .355028053887817;
 		private const double c2 = .258819403792807;
@@ -306,7 +306,7 @@ namespace NMM_Main
 		{
 			double a = 1,b = 1,c =1 ,d = 1;
 			int k,n;
-			if (x==0) return c2*Math.Sqrt(3);
+			if (x==0) return c1*Math.Sqrt(3);
 			n = -2;
 			k = 1;
 			while (Math.Abs(d) > eps)
@@ -329,7 +329,7 @@ namespace NMM_Main
 				b = b + d;
 				k+=1;
 			}
-			return (c2*a+c1*x*b)*Math.Sqrt(3);
+			return (c1*a+c2*x*b)*Math.Sqrt(3);
 		}
 		double f_12_13(double x)
 		{

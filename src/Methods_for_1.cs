@@ -46,8 +46,8 @@ namespace NMM_Main
         }
        
        /// <summary>
-       /// Returns false, after creating an empty file, when no sign change is found; the file is
-       /// opened without truncation, so a shorter run leaves older text at its end.
+       /// Returns false, after creating an empty file, when no sign change is found; an existing
+       /// file is overwritten.
        /// </summary>
        public static bool AllRoots(function Fx, SingleRoot Method, double a, double b, double e, FileInfo fpath)
        {
@@ -57,7 +57,7 @@ namespace NMM_Main
            double ai, fa = 0, fi, fai, x = 0;
            int nr = 0, ik = 0;
            string write_str = "root = {0:F9}  error = {1:F12}  iter = {2}";
-           var fw = new StreamWriter(fpath.OpenWrite());
+           var fw = new StreamWriter(fpath.Create());
            do
            {
                ai = a;
@@ -137,7 +137,7 @@ namespace NMM_Main
             double ai, fa = 0, fi, fai, x = 0;
             int nr = 0, ik = 0;
             string write_str = "root = {0:F9}  error = {1:F12}  iter = {2}";
-            var fw = new StreamWriter(fpath.OpenWrite());
+            var fw = new StreamWriter(fpath.Create());
             do
             {
                 ai = a;

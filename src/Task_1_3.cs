@@ -211,7 +211,7 @@ namespace NMM_Main
             points2[0].Y = 0; points2[1].Y = 0;
             s0.PointData.CopyDataIn(points2);
 
-            btn_Roots.Enabled = true;
+            btn_Roots.Enabled = k > 0;
             btn_Regions.Enabled = false;
 
         }

@@ -134,7 +134,8 @@ namespace NMM_Main
             H = (B - A) / 20;   // расстояние от A до конца интервала поиска разбиваем на 20 частей
 
             c = A; h = my_eqv(c);
-            while (c < B)
+            // Half a step of slack keeps rounding in the sum of H from adding a 21st step past B.
+            while (c < B - H / 2)
             {
                 // Reuses the previous end point and its value, so each step evaluates the function
                 // only once.

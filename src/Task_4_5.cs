@@ -182,14 +182,15 @@ namespace NMM_Main
             }
 
             System.IO.FileInfo fileOut = new System.IO.FileInfo(fn);
-            System.IO.StreamWriter output = new System.IO.StreamWriter(fileOut.OpenWrite());
-
-            for (int j = 2; j <= n; j++)
+            // x_g and y_g hold n = 2..30 only, so a run stopped at n = 31 writes 29 lines.
+            using (System.IO.StreamWriter output = new System.IO.StreamWriter(fileOut.Create()))
             {
-                tBx = string.Format("{0:F1}", x_g[j]).PadLeft(7) + string.Format("{0:F4}", y_g[j]).PadLeft(14) + "\r\n";
-                output.Write(tBx);
+                for (int j = 2; j <= Math.Min(n, 30); j++)
+                {
+                    tBx = string.Format("{0:F1}", x_g[j]).PadLeft(7) + string.Format("{0:F4}", y_g[j]).PadLeft(14) + "\r\n";
+                    output.Write(tBx);
+                }
             }
-            output.Close();
 
             btn_Graph.Enabled = true;
             btn_Graph.Focus();

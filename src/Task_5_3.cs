@@ -389,6 +389,9 @@ namespace NMM_Main
 
             // ИНИЦИАЛИЗАЦИЯ начальных значений
 
+            // Variant is static and keeps the value of a window closed earlier, while UpD_Variant
+            // starts at 0 again.
+            Variant = 0;
             Xo = 1;
             // These match the default case in UpD_Variant_ValueChanged. That handler does not run
             // until the variant changes, so both places must stay equal.

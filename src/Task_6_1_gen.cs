@@ -793,9 +793,9 @@ namespace NMM_Main
         {
             N = (int)UpD_n.Value;
             RG[index].n_val = N;
-            // This uses the static xo and xn, which change only when their controls are clicked or
-            // the file is generated, not when Loads runs.
-            hx = (xn - xo) / (N - 1);
+            // The bounds are read from their controls, since the static xo and xn are not set by
+            // Loads.
+            hx = ((double)UpD_xn.Value - (double)UpD_xo.Value) / (N - 1);
             tBx_hx.Text = string.Format("{0:F4}", hx);
         }
         private void UpD_er_Click(object sender, EventArgs e)

@@ -114,19 +114,19 @@ namespace NMM_Main
 			/* 
 			 * диалог открытия локального файла 
 			 * ========================================================*/
-			flag_sr=false;
-			// The chart is emptied before loading, and the previous curve series goes with it, so
-			// flag_sr is reset to match.
-			Chart_6_1_lab.ChartGroups[0].ChartData.SeriesList.Clear();
 			FileDialog fdlg = new OpenFileDialog();
 			fdlg.InitialDirectory = Curr_Dir;
 			fdlg.Title = "Загрузка данных эксперимента";
 			fdlg.Filter = "Типы файлов (*.txt)|*.txt";
 			fdlg.ShowDialog();
 			f_txt = fdlg.FileName;	
-			// Cancelling the dialog leaves FileName empty. The form then keeps its earlier data,
-			// but the chart is already cleared.
+			// Cancelling the dialog leaves FileName empty. The form then keeps its earlier data
+			// and chart.
 			if (f_txt == "") return;
+			flag_sr=false;
+			// The chart is emptied before loading, and the previous curve series goes with it, so
+			// flag_sr is reset to match.
+			Chart_6_1_lab.ChartGroups[0].ChartData.SeriesList.Clear();
 			/* 
 			 * открытие файла данных - определяем его имя
 			 * ========================================================*/
@@ -197,13 +197,13 @@ namespace NMM_Main
 			rBtn_Linear.Enabled = true;
 			rBtn_Quadrt.Enabled = true;
 			// Power needs ln of both x and y, exponential needs ln y, and logarithmic needs ln x.
-			// The remaining forms stay enabled.
+			// The reciprocal forms need no zero in the values they divide by: 1/y, 1/x and 1/y, 1/x.
 			rBtn_Powers.Enabled = flag_y && flag_x;
 			rBtn_Expont.Enabled = flag_y;
-			rBtn_DrbLin.Enabled = true;
-			rBtn_DrbRat.Enabled = true;
+			rBtn_DrbLin.Enabled = Array.IndexOf(y, 0.0) < 0;
+			rBtn_DrbRat.Enabled = Array.IndexOf(x, 0.0) < 0 && Array.IndexOf(y, 0.0) < 0;
 			rBtn_Logrfm.Enabled = flag_x;
-			rBtn_Hiperb.Enabled = true;
+			rBtn_Hiperb.Enabled = Array.IndexOf(x, 0.0) < 0;
 			// Выбор в первую очередь варианта заявленного пользователем
 			switch(index)
 			{
@@ -216,7 +216,10 @@ namespace NMM_Main
 				case 7: rBtn_Logrfm.Focus(); break;
 				case 8: rBtn_Hiperb.Focus(); break;
 			}
-			btn_Start.Enabled = true;
+			// Focus can check only an enabled form, so Start waits for a checked form that the
+			// data allow.
+			btn_Start.Enabled = false;
+			foreach (RadioButton r in groupBox1.Controls) if (r.Checked && r.Enabled) btn_Start.Enabled = true;
 		}
 
 

@@ -69,9 +69,29 @@ namespace NMM_Main
             for (i=0; i< Task_2_1.N; i++)
             {
                 Task_2_1.status = " Приведение матрицы к треугольной форме. Обработан  " + $"{i + 1}" + "-й столбец ";
+                // Elimination of the rows above changes row i, so its pivot is chosen again on the
+                // reduced row; the one picked in step 1 may have become zero.
+                j = i;
+                for (k = i + 1; k < Task_2_1.N; k++)
+                {
+                    if (Math.Abs(Task_2_1.arr[i, k]) > Math.Abs(Task_2_1.arr[i, j])) j = k;
+                }
+                if (j != i)
+                {
+                    v = -v;
+                    for (l = 0; l < Task_2_1.N; l++)
+                    {
+                        vv = Task_2_1.arr[l, i];
+                        Task_2_1.arr[l, i] = Task_2_1.arr[l, j];
+                        Task_2_1.arr[l, j] = vv;
+                    }
+                    l = Task_2_1.vm[i];
+                    Task_2_1.vm[i] = Task_2_1.vm[j];
+                    Task_2_1.vm[j] = l;
+                }
                 vmax = Task_2_1.arr[i, i];
                 // The pivot is taken before row i is divided by it, so deter collects the product
-                // of the pivots; a zero pivot makes the divisions below yield infinities or NaN.
+                // of the pivots; only a singular matrix leaves it zero.
                 Task_2_1.deter = Task_2_1.deter * vmax;
                 Task_2_1.vb[i] = Task_2_1.vb[i] / vmax;
                 for (l=i; l<Task_2_1.N;l++)

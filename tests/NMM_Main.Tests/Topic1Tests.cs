@@ -123,11 +123,25 @@ namespace NMM_Main.Tests
         }
 
         [Fact]
+        public void AllRoots_OverwritesALongerEarlierFile()
+        {
+            var file = new System.IO.FileInfo(System.IO.Path.GetTempFileName());
+            System.IO.File.WriteAllText(file.FullName, new string('x', 1000));
+            Assert.True(Methods_for_1.AllRoots(Math.Sin, Math.Cos, Methods_for_1.Tangent, 1, 7, 1e-10, file));
+            string[] lines = System.IO.File.ReadAllLines(file.FullName);
+            Assert.Equal(2, lines.Length);
+            Assert.StartsWith("root = 3.141592654", lines[0]);
+        }
+
+        [Fact]
         public void Functions_Task12_FillsEverySeries_AndOtherTasksNone()
         {
             var f12 = new Functions_for_1(12, 1e-12);
             Assert.All(f12.func, Assert.NotNull);
             Assert.Equal(0.8427007929497149, f12.func[4](1.0), 10);    // erf(1)
+            Assert.Equal(0.1352924163128814, f12.func[11](1.0), 10);   // Ai(1)
+            Assert.Equal(1.2074235949528713, f12.func[12](1.0), 10);   // Bi(1)
+            Assert.Equal(0.6149266274460007, f12.func[12](0.0), 10);   // Bi(0)
             Assert.All(new Functions_for_1(13, 1e-12).func, Assert.Null);
         }
     }

@@ -58,6 +58,15 @@ namespace NMM_Main.Tests
             {
                 using (var form = Open(new Task_4_5()))
                 {
+                    // An accuracy never reached stops the iteration at n = 31; the file keeps n = 2..30.
+                    Task_4_5.Eps = 0;
+                    Get<NumericUpDown>(form, "UpD_Variant").Value = 2;
+                    Raise(form, "btn_Start_Click");
+                    Assert.Equal(31, Task_4_5.n);
+                    Assert.Equal(29, File.ReadAllLines(Path.Combine(dir, "NMM_LT_4.5_v02.txt")).Length);
+                }
+                using (var form = Open(new Task_4_5()))
+                {
                     Get<NumericUpDown>(form, "UpD_Variant").Value = 2;
                     Raise(form, "btn_Start_Click");
 

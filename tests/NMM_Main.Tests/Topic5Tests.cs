@@ -74,6 +74,24 @@ namespace NMM_Main.Tests
         }
 
         [Fact]
+        public void Task_5_3_AReopenedWindowSolvesVariant0()
+        {
+            using (var form = Open(new Task_5_3()))
+            {
+                Get<NumericUpDown>(form, "UpD_Variant").Value = 3;
+                form.Close();
+            }
+            using (var form = Open(new Task_5_3()))
+            {
+                Raise(form, "btn_Start_Click");
+                string[] last = Rows(form, "tBx_table").Last();
+                // y' = y^2 - 2/x^2, y(1) = 0.5: y(3) = (1 - 0.4 * 27) / (1 + 0.2 * 27) / 3
+                Assert.Equal(-0.5104166667, Num(last[3]), 9);
+                Assert.True(Math.Abs(Num(last[2]) + 0.5104166667) < 1e-5);
+            }
+        }
+
+        [Fact]
         public void RungeKutta_234_EveryFormulaHasItsOrder()
         {
             foreach (int index in new[] { 1, 2, 3 })
