@@ -53,7 +53,7 @@ namespace NMM_Main
        {
            int m = 20, i;
            double p = -1;
-           double pi;
+           double h;
            double ai, fa = 0, fi, fai, x = 0;
            int nr = 0, ik = 0;
            string write_str = "root = {0:F9}  error = {1:F12}  iter = {2}";
@@ -65,12 +65,12 @@ namespace NMM_Main
                // Grid grows fivefold each pass (100, 500, 2500 cells ...) until the sign-change
                // count stops changing, so close pairs of roots get separated.
                m = 5 * m;
-               pi = (b - a) / m;
+               h = (b - a) / m;
                // узнать сколько корней
                while (ai < b)
                {
                    fi = ai;
-                   ai = ai + pi;
+                   ai = ai + h;
                    fai = Fx(ai);
                    x = ai;
                    if (fa * fai < 0)
@@ -94,12 +94,12 @@ namespace NMM_Main
                return false;
            }
 
-           // Reuses the final m and step pi, so each refined subinterval holds exactly one
+           // Reuses the final m and step h, so each refined subinterval holds exactly one
            // detected sign change.
            for (i = 1; i <= m; i++)
            {
-               fi = a + (i - 1) * pi;
-               ai = fi + pi;
+               fi = a + (i - 1) * h;
+               ai = fi + h;
                fa = Fx(fi);
                fai = Fx(ai);
                if (fa * fai < 0)
@@ -133,7 +133,7 @@ namespace NMM_Main
         {
             int m = 20, i;
             double p = -1;
-            double pi;
+            double h;
             double ai, fa = 0, fi, fai, x = 0;
             int nr = 0, ik = 0;
             string write_str = "root = {0:F9}  error = {1:F12}  iter = {2}";
@@ -143,12 +143,12 @@ namespace NMM_Main
                 ai = a;
                 fa = Fx(ai);
                 m = 5 * m;
-                pi = (b - a) / m;
+                h = (b - a) / m;
                 // узнать сколько корней
                 while (ai < b)
                 {
                     fi = ai;
-                    ai = ai + pi;
+                    ai = ai + h;
                     fai = Fx(ai);
                     x = ai;
                     if (fa * fai < 0)
@@ -172,8 +172,8 @@ namespace NMM_Main
 
             for (i = 1; i <= m; i++)
             {
-                fi = a + (i - 1) * pi;
-                ai = fi + pi;
+                fi = a + (i - 1) * h;
+                ai = fi + h;
                 fa = Fx(fi);
                 fai = Fx(ai);
                 if (fa * fai < 0)
@@ -193,7 +193,7 @@ namespace NMM_Main
         /// </summary>
         public static double Method_Chord(function Fx, double a, double b, double eps, ref int k)
         {
-            double ap, bp, su, xk, xn, xnp;
+            double ap, bp, su;
             // Second differences use a step of 1% of the interval width, so f must be defined
             // slightly beyond a and b.
             su = (b - a) * 0.01;

@@ -82,7 +82,7 @@ namespace NMM_Main
 
         private void btnRegions_Click(object sender, EventArgs e)
         {
-            double a, b, x, fx, h;
+            double a, b, x, xa, xb;
             String sa, sb, s_1k;
             string TextRegions = "\r\n";
 
@@ -98,11 +98,11 @@ namespace NMM_Main
             while (x < B[variant])
             {
  // сдвиг на отрезок
-                fx = x;
+                xa = x;
                 x += H;
                 b = eqv(x);      // вычисление правого конца
 
-                h = x;
+                xb = x;
 
                 // An exact zero at a grid point gives a product of 0, so a keeps its sign and the
                 // change is reported one step later, with the zero at that segment's left end.
@@ -122,27 +122,27 @@ namespace NMM_Main
                     switch (domainUpDown1.SelectedIndex)
                     {
                         case 0:
-                            sa = string.Format("{0:F2}", fx);
+                            sa = string.Format("{0:F2}", xa);
                             sa = sa.PadLeft(6);
-                            sb = string.Format("{0:F2}", h);
+                            sb = string.Format("{0:F2}", xb);
                             sb = sb.PadLeft(6);
                             break;
                         case 1:
-                            sa = string.Format("{0:F3}", fx);
+                            sa = string.Format("{0:F3}", xa);
                             sa = sa.PadLeft(7);
-                            sb = string.Format("{0:F3}", h);
+                            sb = string.Format("{0:F3}", xb);
                             sb = sb.PadLeft(7);
                             break;
                         case 2:
-                            sa = string.Format("{0:F4}", fx);
+                            sa = string.Format("{0:F4}", xa);
                             sa = sa.PadLeft(8);
-                            sb = string.Format("{0:F4}", h);
+                            sb = string.Format("{0:F4}", xb);
                             sb = sb.PadLeft(8);
                             break;
                         default:
-                            sa = string.Format("{0:F5}", fx);
+                            sa = string.Format("{0:F5}", xa);
                             sa = sa.PadLeft(9);
-                            sb = string.Format("{0:F5}", h);
+                            sb = string.Format("{0:F5}", xb);
                             sb = sb.PadLeft(9);
                             break;
                     }
@@ -189,12 +189,12 @@ namespace NMM_Main
             System.Drawing.PointF[] points1;
             System.Drawing.PointF[] points2;
 
-            x = A[variant]; h = B[variant];
+            x = A[variant]; xb = B[variant];
             // For variant 0, (5 - 0) / 0.01 gives 500 intervals and 501 points. dx is taken from
             // the truncated count, so the last point still lands on B.
-            dots = (int)((h - x) / 0.01);  // число промежуточных точек
+            dots = (int)((xb - x) / 0.01);  // число промежуточных точек
             points1 = new System.Drawing.PointF[dots + 1];
-            dx = (float)((h - x) / dots);
+            dx = (float)((xb - x) / dots);
             for (int i = 0; i <= dots; i++)
             {
                 a = x + i * dx;
@@ -207,7 +207,7 @@ namespace NMM_Main
 
             points2 = new System.Drawing.PointF[2];
             points2[0].X = (float)x;
-            points2[1].X = (float)h;
+            points2[1].X = (float)xb;
             points2[0].Y = 0; points2[1].Y = 0;
             s0.PointData.CopyDataIn(points2);
 
@@ -220,14 +220,12 @@ namespace NMM_Main
         {
             tBx_Table.Text = "";
             btn_Regions.Enabled = true;
-            btn_Regions.Enabled = true;
             btn_Roots.Enabled = false;
         }
 
         private void domainUpDown2_SelectedItemChanged(object sender, EventArgs e)
         {
             tBx_Table.Text = "";
-            btn_Roots.Enabled = true;
             btn_Roots.Enabled = true;
             btn_Regions.Enabled = false;
         }
@@ -273,7 +271,7 @@ namespace NMM_Main
 
         private void btnRoots_Click(object sender, EventArgs e)
         {
-            double a, b, c, x, h, a1, b1, xx = 0;
+            double a, b, c, x, xb, a1, b1, xx = 0;
             // Roots are stored from index 1, so at most 100 fit; index 0 stays unused, which is
             // why the plot below reads s[i + 1].
             double[] s = new double[101];
@@ -284,23 +282,23 @@ namespace NMM_Main
             H = Convert.ToDouble(domainUpDown1.SelectedItem);
             eps = Convert.ToDouble(domainUpDown2.SelectedItem);
 
-            h = A[variant];
+            xb = A[variant];
             c = eqv(A[variant]);
             int iRoots = 0;
 
-            while (h < B[variant])
+            while (xb < B[variant])
             {
 
-                x = h;
+                x = xb;
                 a = c;
 
-                h += H;
-                c = eqv(h);
+                xb += H;
+                c = eqv(xb);
 
                 if (a * c < 0)
                 {
 
-                    a1 = x; b1 = h;
+                    a1 = x; b1 = xb;
                     iRoots++;
 
                     int iSteps = 0;

@@ -120,7 +120,7 @@ namespace NMM_Main
             // Определение корней нелинейного уравнения методом 
             // ====  касательных (  метод Ньютона  )  ====
 
-            double a, b, c, f;
+            double a, b, c, x;
             double p = 0;
             string vs, vss, vsss;
 
@@ -130,29 +130,29 @@ namespace NMM_Main
             // The scan uses 101 steps over [A, B]. For variant 0 this gives H = 5 / 101 ≈ 0.0495.
             H = ( B[variant] - A[variant] ) / 101;
 
-            f = A[variant];
-            b = Fx(f); int n = 0; int k;
+            x = A[variant];
+            b = Fx(x); int n = 0; int k;
 
             // Формирование Таблицы
 
-            while (f < B[variant])
+            while (x < B[variant])
             {
                 // Slide the window one step: the old right end becomes the left end, so Fx is
                 // evaluated once per step.
-                c = f; a = b; f += H; b = Fx(f);
+                c = x; a = b; x += H; b = Fx(x);
 
-                // A strict sign change marks a root inside (c, f]. A grid point where Fx is
+                // A strict sign change marks a root inside (c, x]. A grid point where Fx is
                 // exactly zero, or a root where Fx only touches zero, gives no entry. A NaN from a
                 // log, sqrt or asin outside its domain makes the product NaN, so such cells are
                 // skipped too.
                 if (a * b < 0)
                 {
-                    n++; k = 0; p = (c + f) * 0.5;
+                    n++; k = 0; p = (c + x) * 0.5;
                     
                     // Newton steps p -= Fx(p)/dFx(p) start from the midpoint of the bracketing
                     // cell. They stop once |Fx(p)| <= eps, or break once k passes 10, so the
                     // reported count is at most 11. The result is not checked against the cell [c,
-                    // f].
+                    // x].
                     while ( Math.Abs( Fx(p) ) > eps )
                     {
                         p = p - Fx(p) / dFx(p);  k++;
@@ -202,17 +202,17 @@ namespace NMM_Main
 
             // ----------------------  
 
-            c = A[variant];  f = B[variant];
+            c = A[variant];  x = B[variant];
 
             // The plot is sampled about every 0.01 in x, independent of the root scan. For variant
             // 0, pts = 500 gives 501 points with dh = 0.01.
-            int pts = (int)((f - c) / 0.01);
+            int pts = (int)((x - c) / 0.01);
 
             PointF[] p1 = new PointF[pts + 1];
             PointF[] p2 = new PointF[pts + 1];
 
             // dh is a float, so the plotted x positions carry float precision only.
-            float dh = (float)((f - c) / pts);
+            float dh = (float)((x - c) / pts);
 
             for ( int i = 0; i <= pts; i++ )
             {

@@ -82,7 +82,7 @@ namespace NMM_Main
         // начальная инициализация и просчет
         private void btn_Roots_Click(object sender, EventArgs e)
         {
-            double a,b, c, f,h;
+            double a,b, c, fb,fc;
             int k = 0;
 
             int size;
@@ -133,18 +133,18 @@ namespace NMM_Main
 
             H = (B - A) / 20;   // расстояние от A до конца интервала поиска разбиваем на 20 частей
 
-            c = A; h = my_eqv(c);
+            c = A; fc = my_eqv(c);
             // Half a step of slack keeps rounding in the sum of H from adding a 21st step past B.
             while (c < B - H / 2)
             {
                 // Reuses the previous end point and its value, so each step evaluates the function
                 // only once.
-                b = c; f = h;
-                c = c + H; h = my_eqv(c);
+                b = c; fb = fc;
+                c = c + H; fc = my_eqv(c);
 
                 // Only a strict sign change starts the chord method, and the first such step wins.
                 // Without one, the labels keep the text set when the variant was chosen.
-                if (f * h < 0)
+                if (fb * fc < 0)
                 {
                     // k is passed by reference, and its value afterwards is shown as the iteration
                     // count.

@@ -123,7 +123,7 @@ namespace NMM_Main
             x_g = new double[31]; 
             y_g = new double[31];
             
-            double I, h;
+            double x, h;
             double[] X, W;
             double er;
             do
@@ -212,9 +212,9 @@ namespace NMM_Main
             //Расчет значений Y = F(x) на отрезке [a;b]
             for (int i = 0; i < N; i++)
             {
-                I = a + i * h;
-                y[i].X = (float)I;
-                y[i].Y = (float)fx(I);
+                x = a + i * h;
+                y[i].X = (float)x;
+                y[i].Y = (float)fx(x);
             }
             //Внесение точек [X;Y] в массив для построения линии
             lineData.PointData.CopyDataIn(y);
