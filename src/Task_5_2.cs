@@ -432,7 +432,7 @@ namespace NMM_Main
         {
             // формирование таблицы
             string stroka = "";              // строка результата
-            string b = "";                   // формат вывода
+            string format = "";              // формат вывода
 
             // fxy switches on Variant, so it must be assigned before the integration starts. A
             // value of 0 falls to the default case, which repeats the constructor's values.
@@ -629,10 +629,10 @@ namespace NMM_Main
             // 0.4472, Am = √3 ≈ 1.7321 and m = 13, which gives h ≈ 0.0988.
             double h = (Am - Ao) / m;
             // The arrays have m+1 slots because k runs from 0 to m inclusive.
-            double[] dt = new double[m + 1];          // значения параметра а
-            double[] esu = new double[m + 1];         // Ynov
-            double[] mosu = new double[m + 1];        // Ysr
-            double[] gosu = new double[m + 1];        // Yst
+            double[] a_k = new double[m + 1];         // значения параметра а
+            double[] Ynov_k = new double[m + 1];      // значения Ynov
+            double[] Ysr_k = new double[m + 1];       // значения Ysr
+            double[] Yst_k = new double[m + 1];       // значения Yst
 
             // реализация метода
             for (k = 0; k <= m; k++)
@@ -641,24 +641,24 @@ namespace NMM_Main
                 // row.
                 A = Ao + k * h;
                 Methods_for_5.a = A;         // текущий параметр
-                dt[k] = A;                   // формирование dt
+                a_k[k] = A;                  // формирование a_k
                 //
                 // 1-я формула Рунге-Кутта 2-го, 3-го, 4-го порядка
                 Methods_for_5.index = 1;
                 // The order set above and this index together choose the formula. Each of the
                 // three calls starts again from (Xo, Yo), and only the value at Xn is kept.
                 Ynov = Methods_for_5.RungeKutta_234(Xo, Yo, Xn, hx, this.fxy);
-                esu[k] = Ynov;               // формирование esu
+                Ynov_k[k] = Ynov;            // формирование Ynov_k
                 //
                 // 2-я формула Рунге-Кутта 2-го, 3-го, 4-го порядка
                 Methods_for_5.index = 2;
                 Ysr = Methods_for_5.RungeKutta_234(Xo, Yo, Xn, hx, this.fxy);
-                mosu[k] = Ysr;               // формирование mosu
+                Ysr_k[k] = Ysr;              // формирование Ysr_k
                 //
                 // 3-я формула Рунге-Кутта 2-го, 3-го, 4-го порядка
                 Methods_for_5.index = 3;
                 Yst = Methods_for_5.RungeKutta_234(Xo, Yo, Xn, hx, this.fxy);
-                gosu[k] = Yst;               // формирование gosu
+                Yst_k[k] = Yst;              // формирование Yst_k
                 //
                 // автоточность расчета значений приближенного решения
                 d1 = Math.Abs(Ynov - Ysr);
@@ -681,7 +681,7 @@ namespace NMM_Main
             if (prec > 14) prec = 14;
             // Builds a format string such as "{0:F5}", which is used for all three solution
             // columns.
-            b = "{0:F" + string.Format("{0}", (int)prec) + "}";
+            format = "{0:F" + string.Format("{0}", prec) + "}";
 
             // формирование строки символов с результатами вычислений
             for (k = 0; k <= m; k++)
@@ -689,9 +689,9 @@ namespace NMM_Main
                 // The column widths 3, 10 and 19 line up with the header. string.Format uses the
                 // current culture, so the decimal separator can be a comma.
                 stroka = stroka + string.Format("{0}", k).PadLeft(3)
-                        + string.Format("{0:F4}", dt[k]).PadLeft(10) + string.Format(b, esu[k]).PadLeft(19);
-                stroka = stroka + string.Format(b, mosu[k]).PadLeft(19);
-                stroka = stroka + string.Format(b, gosu[k]).PadLeft(19) + "\r\n";
+                        + string.Format("{0:F4}", a_k[k]).PadLeft(10) + string.Format(format, Ynov_k[k]).PadLeft(19);
+                stroka = stroka + string.Format(format, Ysr_k[k]).PadLeft(19);
+                stroka = stroka + string.Format(format, Yst_k[k]).PadLeft(19) + "\r\n";
             }
             tBx_table.Text = stroka;
         } //------------------------------------------------------

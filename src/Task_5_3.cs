@@ -405,7 +405,7 @@ namespace NMM_Main
 
             XX = Xn - Xo;
             // For the start values: XX = 3 - 1 = 2, N = 17, so hx = 0.1176470588.
-            hx = XX / (double)N;
+            hx = XX / N;
 
             lbl_xx.Text = "[ " + String.Format("{0:F4}", Xo) + " ," + String.Format(" {0:F4}", Xn) + " ]";
 
@@ -539,8 +539,8 @@ namespace NMM_Main
             btn_Start.Enabled = true;
 
             // The step follows the node count, e.g. XX = 2 and n = 20 give h = 0.1.
-            hx = (double)( XX / Convert.ToInt32( nUpDown.Value ) );
-            tBx_h.Text = "" + String.Format( "{0:F10}", hx );
+            hx = XX / Convert.ToInt32( nUpDown.Value );
+            tBx_h.Text = String.Format( "{0:F10}", hx );
             }
 
         // В обработчиках событий CheckedChanged (и MouseUp) ... (*ДЛЯ ГРУППЫ * "ЗАКРЫТЬ"(почти не влияет) )
@@ -679,7 +679,7 @@ namespace NMM_Main
             // The nUpDown_ValueChanged call raised by the two lines above still computes h from
             // the old XX. These lines recompute it afterwards, so they must stay after them.
             XX = Xn - Xo;
-            hx = (double)( XX / N );
+            hx = XX / N;
             lbl_xx.Text = "[ " + String.Format( "{0:F4}", Xo ) + " ," + String.Format( " {0:F4}", Xn ) + " ]";
             tBx_Yo.Text = String.Format( "{0:F6}", Yo );
             tBx_h.Text = String.Format( "{0:F10}", hx );
@@ -698,13 +698,13 @@ namespace NMM_Main
             btn_Start.Enabled = false;
 
             // This local hx hides the field hx and is rebuilt from the current node count.
-            double hx, x0, S, fp, C, C1;
+            double hx, x0, S, fp, y, x1;
             int i = 0;
 
             // N is static and is overwritten with the chosen count, which is never below the
             // variant's own N.
             N = Convert.ToInt32( nUpDown.Value );
-            hx = (double)( XX / N );
+            hx = XX / N;
             // The scheme and the node count are locked while the table is built and released at
             // the end.
             rBtnBox.Enabled = false;
@@ -715,24 +715,24 @@ namespace NMM_Main
             if( rBtn_1.Checked )
                 {
                 x0 = Xo;
-                C = Yo;
+                y = Yo;
                 // S equals Yo by construction of s, so row 0 has no error column.
                 S = s( x0, Xo, Yo );
 
                 table = String.Format( "{0}", i ).PadLeft( 4 ) + String.Format( "{0:F10}", x0 ).PadLeft( 16 ) +
-                    String.Format( "{0:F10}", C ).PadLeft( 16 ) + String.Format( "{0:F10}", S ).PadLeft( 16 ) + ("\r\n");
+                    String.Format( "{0:F10}", y ).PadLeft( 16 ) + String.Format( "{0:F10}", S ).PadLeft( 16 ) + ("\r\n");
                 for( i = 1; i <= N; i++   )
                     {
                     // fp first carries the previous y into the step, then is reused for the
                     // absolute error.
-                    C1 = x0;
-                    fp = C;
-                    x0 = C1 + hx;
-                    C = Methods_for_5.RungeKutta_5( C1, fp, x0, new Methods_for_5.FUNC( fxy ) );
+                    x1 = x0;
+                    fp = y;
+                    x0 = x1 + hx;
+                    y = Methods_for_5.RungeKutta_5( x1, fp, x0, new Methods_for_5.FUNC( fxy ) );
                     S = s( x0, Xo, Yo );
-                    fp = Math.Abs( S - C );
+                    fp = Math.Abs( S - y );
                     table += String.Format( "{0}", i ).PadLeft( 4 ) + String.Format( "{0:F10}", x0 ).PadLeft( 16 )
-                              + String.Format( "{0:F10}", C ).PadLeft( 16 ) + String.Format( "{0:F10}", S ).PadLeft( 16 ) + String.Format( "{0:F11}", fp ).PadLeft( 17 ) + ("\r\n");
+                              + String.Format( "{0:F10}", y ).PadLeft( 16 ) + String.Format( "{0:F10}", S ).PadLeft( 16 ) + String.Format( "{0:F11}", fp ).PadLeft( 17 ) + ("\r\n");
                     }
                 }
 
@@ -741,56 +741,56 @@ namespace NMM_Main
                 {
                 // The array holds N + 1 rows, nodes 0..N, with row 0 holding the initial
                 // condition.
-                Methods_for_5.Row[] expr = new Methods_for_5.Row[ N + 1 ];
+                Methods_for_5.Row[] rows = new Methods_for_5.Row[ N + 1 ];
 
-                expr[ 0 ].x = Xo;
-                expr[ 0 ].y = Yo;
-                expr[ 0 ].f = fxy( expr[ 0 ].x, expr[ 0 ].y );
+                rows[ 0 ].x = Xo;
+                rows[ 0 ].y = Yo;
+                rows[ 0 ].f = fxy( rows[ 0 ].x, rows[ 0 ].y );
 
                 // i is still 0 here. Only one radio button in rBtnBox can be checked, so the
                 // Runge-Kutta loop has not run.
-                table = String.Format( "{0}", i ).PadLeft( 4 ) + String.Format( "{0:F10}", expr[ i ].x ).PadLeft( 16 )
-                         + String.Format( "{0:F10}", expr[ i ].y ).PadLeft( 16 ) + ("\r\n");
+                table = String.Format( "{0}", i ).PadLeft( 4 ) + String.Format( "{0:F10}", rows[ i ].x ).PadLeft( 16 )
+                         + String.Format( "{0:F10}", rows[ i ].y ).PadLeft( 16 ) + ("\r\n");
                 // Only the x nodes are filled here. Row 0 carries y and f, and Adams_5_1 is left
                 // to fill the y values of rows 1..N.
                 for( i = 1; i <= N; i++   )
                     {
-                    expr[ i ].x = expr[ i - 1 ].x + hx;
+                    rows[ i ].x = rows[ i - 1 ].x + hx;
                     }
 
-                Methods_for_5.Adams_5_1( N, expr, new Methods_for_5.FUNC( fxy ) );
+                Methods_for_5.Adams_5_1( N, rows, new Methods_for_5.FUNC( fxy ) );
 
                 for( i = 1; i <= N; i++   )
                     {
-                    S = s( expr[ i ].x, Xo, Yo );
-                    fp = Math.Abs( S - expr[ i ].y );
-                    table += String.Format( "{0}", i ).PadLeft( 4 ) + String.Format( "{0:F10}", expr[ i ].x ).PadLeft( 16 )
-                              + String.Format( "{0:F10}", expr[ i ].y ).PadLeft( 16 ) + String.Format( "{0:F10}", S ).PadLeft( 16 ) + String.Format( "{0:F11}", fp ).PadLeft( 17 ) + ("\r\n");
+                    S = s( rows[ i ].x, Xo, Yo );
+                    fp = Math.Abs( S - rows[ i ].y );
+                    table += String.Format( "{0}", i ).PadLeft( 4 ) + String.Format( "{0:F10}", rows[ i ].x ).PadLeft( 16 )
+                              + String.Format( "{0:F10}", rows[ i ].y ).PadLeft( 16 ) + String.Format( "{0:F10}", S ).PadLeft( 16 ) + String.Format( "{0:F11}", fp ).PadLeft( 17 ) + ("\r\n");
                     }
                 }
 
             if( rBtn_3.Checked )
                 {
-                Methods_for_5.Row[] expr_2 = new Methods_for_5.Row[ N + 1 ];
-                expr_2[ 0 ].x = Xo;
-                expr_2[ 0 ].y = Yo;
-                expr_2[ 0 ].f = fxy( expr_2[ 0 ].x, expr_2[ 0 ].y );
+                Methods_for_5.Row[] rows_2 = new Methods_for_5.Row[ N + 1 ];
+                rows_2[ 0 ].x = Xo;
+                rows_2[ 0 ].y = Yo;
+                rows_2[ 0 ].f = fxy( rows_2[ 0 ].x, rows_2[ 0 ].y );
 
                 // As in the previous branch, i is 0 here and row 0 is printed without an exact
                 // value or error.
-                table = String.Format( "{0}", i ).PadLeft( 4 ) + String.Format( "{0:F10}", expr_2[ i ].x ).PadLeft( 16 )
-                         + String.Format( "{0:F10}", expr_2[ i ].y ).PadLeft( 16 ) + ("\r\n");
+                table = String.Format( "{0}", i ).PadLeft( 4 ) + String.Format( "{0:F10}", rows_2[ i ].x ).PadLeft( 16 )
+                         + String.Format( "{0:F10}", rows_2[ i ].y ).PadLeft( 16 ) + ("\r\n");
 
                 for( i = 1; i <= N; i++   )
-                    expr_2[ i ].x = expr_2[ i - 1 ].x + hx;
-                Methods_for_5.Adams_5_2( N, expr_2, new Methods_for_5.FUNC( fxy ) );
+                    rows_2[ i ].x = rows_2[ i - 1 ].x + hx;
+                Methods_for_5.Adams_5_2( N, rows_2, new Methods_for_5.FUNC( fxy ) );
 
                 for( i = 1; i <= N; i++   )
                     {
-                    S = s( expr_2[ i ].x, Xo, Yo );
-                    fp = Math.Abs( S - expr_2[ i ].y );
-                    table += String.Format( "{0}", i ).PadLeft( 4 ) + String.Format( "{0:F10}", expr_2[ i ].x ).PadLeft( 16 )
-                              + String.Format( "{0:F10}", expr_2[ i ].y ).PadLeft( 16 ) + String.Format( "{0:F10}", S ).PadLeft( 16 ) + String.Format( "{0:F11}", fp ).PadLeft( 17 ) + ("\r\n");
+                    S = s( rows_2[ i ].x, Xo, Yo );
+                    fp = Math.Abs( S - rows_2[ i ].y );
+                    table += String.Format( "{0}", i ).PadLeft( 4 ) + String.Format( "{0:F10}", rows_2[ i ].x ).PadLeft( 16 )
+                              + String.Format( "{0:F10}", rows_2[ i ].y ).PadLeft( 16 ) + String.Format( "{0:F10}", S ).PadLeft( 16 ) + String.Format( "{0:F11}", fp ).PadLeft( 17 ) + ("\r\n");
                     }
                 }
 
