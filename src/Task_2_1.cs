@@ -9,7 +9,7 @@ namespace NMM_Main
     /// </summary>
     public partial class Task_2_1 : Form
     {
-        #region Общие данные для ThreadClass.CULCS
+        #region Общие данные для ThreadClass.Calculate
 
         /// <summary>
         /// Порядок системы. ThreadClass sets i_status = 4 for the last row, so only 5 works.
@@ -108,7 +108,7 @@ namespace NMM_Main
                     }
                     catch (Exception ex) when (ex is FormatException || ex is OverflowException)
                     {
-                        MessageBox.Show("Строка " + $"{k + 1}" + ":  неверное число  \"" + nums[j] + "\" !",
+                        MessageBox.Show($"Строка {k + 1}:  неверное число  \"{nums[j]}\" !",
                             "  Ошибка выполнения", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
@@ -150,7 +150,7 @@ namespace NMM_Main
             flag_of_Calc = false;
 
             // Background, so closing the program does not wait for a paused run.
-            thread = new Thread(new ThreadClass().CULCS);
+            thread = new Thread(new ThreadClass().Calculate);
             thread.IsBackground = true;
             thread.Start();
 

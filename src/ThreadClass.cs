@@ -13,7 +13,7 @@ namespace NMM_Main
         /// Each wait first clears flag_of_Calc and then polls it, so a step continues only after
         /// the other side sets it to true again.
         /// </summary>
-        public void CULCS()
+        public void Calculate()
         {
             double vmax;
             double vv;
@@ -27,7 +27,7 @@ namespace NMM_Main
             for (i=0; i<n; i++) 
             { 
                 //Выбор главного элемента
-                Task_2_1.status = " Выполнен выбор главного элемента в  " + $"{i + 1}" + "-й строке";
+                Task_2_1.status = $" Выполнен выбор главного элемента в  {i + 1}-й строке";
                 vmax = 0.0;
                 j = i;
                 // Pivot search runs along row i over columns i..N-1, so the swap that follows
@@ -68,7 +68,7 @@ namespace NMM_Main
             Task_2_1.step = 2;
             for (i=0; i< Task_2_1.N; i++)
             {
-                Task_2_1.status = " Приведение матрицы к треугольной форме. Обработан  " + $"{i + 1}" + "-й столбец ";
+                Task_2_1.status = $" Приведение матрицы к треугольной форме. Обработан  {i + 1}-й столбец ";
                 // Elimination of the rows above changes row i, so its pivot is chosen again on the
                 // reduced row; the one picked in step 1 may have become zero.
                 j = i;
@@ -129,7 +129,7 @@ namespace NMM_Main
             } while (Task_2_1.flag_of_Calc != true);
             for (i = n - 1; i >= 0; i--)
             {
-                Task_2_1.status = " Обратный ход метода Гаусса. Определена неизвестная в " + $"{i + 1}" + "-й строке.";
+                Task_2_1.status = $" Обратный ход метода Гаусса. Определена неизвестная в {i + 1}-й строке.";
                 Task_2_1.vx[i] = Task_2_1.vb[i];
                 for (k = n; k >= i + 1; k--)
                 {
