@@ -62,7 +62,7 @@ namespace NMM_Main
         private System.Windows.Forms.RadioButton rBtn_1_7;
         private System.Windows.Forms.GroupBox groupBox6;
         private System.Windows.Forms.RadioButton rBtn_6_3_lab;
-        private System.Windows.Forms.RadioButton rBt_6_2_lab;
+        private System.Windows.Forms.RadioButton rBtn_6_2_lab;
         private System.Windows.Forms.RadioButton rBtn_6_1_lab;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.GroupBox groupBox7;
@@ -138,7 +138,7 @@ namespace NMM_Main
             this.rBtn_6_1_gen = new System.Windows.Forms.RadioButton();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.rBtn_6_3_lab = new System.Windows.Forms.RadioButton();
-            this.rBt_6_2_lab = new System.Windows.Forms.RadioButton();
+            this.rBtn_6_2_lab = new System.Windows.Forms.RadioButton();
             this.rBtn_6_1_lab = new System.Windows.Forms.RadioButton();
             this.label5 = new System.Windows.Forms.Label();
             this.Page_x = new System.Windows.Forms.TabPage();
@@ -795,7 +795,7 @@ namespace NMM_Main
             // groupBox6
             // 
             this.groupBox6.Controls.Add(this.rBtn_6_3_lab);
-            this.groupBox6.Controls.Add(this.rBt_6_2_lab);
+            this.groupBox6.Controls.Add(this.rBtn_6_2_lab);
             this.groupBox6.Controls.Add(this.rBtn_6_1_lab);
             this.groupBox6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.groupBox6.Location = new System.Drawing.Point(3, 175);
@@ -817,17 +817,17 @@ namespace NMM_Main
             this.rBtn_6_3_lab.TextAlign = System.Drawing.ContentAlignment.BottomRight;
             this.rBtn_6_3_lab.UseVisualStyleBackColor = true;
             // 
-            // rBt_6_2_lab
+            // rBtn_6_2_lab
             // 
-            this.rBt_6_2_lab.AutoSize = true;
-            this.rBt_6_2_lab.Enabled = false;
-            this.rBt_6_2_lab.Location = new System.Drawing.Point(22, 56);
-            this.rBt_6_2_lab.Name = "rBt_6_2_lab";
-            this.rBt_6_2_lab.Size = new System.Drawing.Size(451, 17);
-            this.rBt_6_2_lab.TabIndex = 1;
-            this.rBt_6_2_lab.Text = "VI.2  Обработка и исследование результатов численного эксперимета";
-            this.rBt_6_2_lab.TextAlign = System.Drawing.ContentAlignment.BottomRight;
-            this.rBt_6_2_lab.UseVisualStyleBackColor = true;
+            this.rBtn_6_2_lab.AutoSize = true;
+            this.rBtn_6_2_lab.Enabled = false;
+            this.rBtn_6_2_lab.Location = new System.Drawing.Point(22, 56);
+            this.rBtn_6_2_lab.Name = "rBtn_6_2_lab";
+            this.rBtn_6_2_lab.Size = new System.Drawing.Size(451, 17);
+            this.rBtn_6_2_lab.TabIndex = 1;
+            this.rBtn_6_2_lab.Text = "VI.2  Обработка и исследование результатов численного эксперимета";
+            this.rBtn_6_2_lab.TextAlign = System.Drawing.ContentAlignment.BottomRight;
+            this.rBtn_6_2_lab.UseVisualStyleBackColor = true;
             // 
             // rBtn_6_1_lab
             // 
