@@ -334,7 +334,7 @@ namespace NMM_Main
 		double f_12_13(double x)
 		{
 			double a = 1.0/3.0;
-			double b = a, c = a, d;
+			double b = a, c = a;
 			int k, n;
 			if (x==0) return x;
 			n = 2;
@@ -347,12 +347,11 @@ namespace NMM_Main
 				c = c + b;
 				n++;
 			}
-			d = 2*c*x*x/Math.PI;
-			return d;
+			return 2*c*x*x/Math.PI;
 		}
 		double f_12_14(double x)
 		{
-			double a = 1, b = a, c = a, d;
+			double a = 1, b = a, c = a;
 			int n;
 			if (x==0) return x;
 			n = 1;
@@ -363,12 +362,11 @@ namespace NMM_Main
 				c = c + b;
 				n++;
 			}
-			d = c*x;
-			return d;
+			return c*x;
 		}
 		double f_12_15(double x)
 		{
-			double a = 1, b = a, c = a, d;
+			double a = 1, b = a, c = a;
 			int n;
 			if (x==0) return x;
 			n = 1;
@@ -379,12 +377,11 @@ namespace NMM_Main
 				c = c + b;
 				n++;
 			}
-			d = c * x;
-			return d;
+			return c * x;
 		}
 		double f_12_16(double x)
 		{
-			double a = 1, b = a, d;
+			double a = 1, b = a;
 			double c = Math.Sin(gg*x)/2;
 			int n;
 			if (x==0) return c;
@@ -396,8 +393,7 @@ namespace NMM_Main
 				c = c + b;
 				n++;
 			}
-			d = c;
-			return d;
+			return c;
 		}
 		double f_12_17(double x)
 		{//Ответ к 12.22

@@ -32,7 +32,7 @@ namespace NMM_Main
         public static void GaussXW(int M, double A_bound, double B_bound, double[] X, double[] W)
         {
             // Variables and incializations
-            int A, B, c, i;
+            int A, B, c;
             // X and W are 1-based, so they need M+1 entries. N is the number of positive roots.
             // When M is odd, c = N+1 is the middle slot and holds the root at 0. For M = 5, N = 2
             // and c = 3: X[3] = 0, X[4] and X[5] are positive, and X[1] and X[2] are their

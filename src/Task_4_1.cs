@@ -243,8 +243,8 @@ private void btn_Start_Click(object sender, EventArgs e)
      //---- Координаты точек графика ----
      series2_pointData[0].X = (float) A;
      series2_pointData[1].X = (float) B;
-     series2_pointData[0].Y = (float) 0;
-     series2_pointData[1].Y = (float) 0;
+     series2_pointData[0].Y = 0;
+     series2_pointData[1].Y = 0;
 
      //---- Добавляем откладываемые данные на график ----
      series2.PointData.CopyDataIn( series2_pointData );

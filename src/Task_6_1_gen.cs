@@ -1023,7 +1023,7 @@ namespace NMM_Main
                 y = yo * (1 + er * (2 * z - 1) / 100) + er * (2 * z1 - 1) / 100;
                 // Each row holds x and y with eight decimals, each right-aligned in 15 characters,
                 // ended by CR LF. The decimal separator follows the current culture.
-                line = "" + string.Format("{0:F8}", x).PadLeft(15) + string.Format("{0:F8}", y).PadLeft(15) + "\r\n";
+                line = string.Format("{0:F8}", x).PadLeft(15) + string.Format("{0:F8}", y).PadLeft(15) + "\r\n";
                 txt_file.Write(line);
                 bin_file.Write(x);
                 bin_file.Write(y);
